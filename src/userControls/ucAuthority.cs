@@ -3,12 +3,582 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using CalteNor.Properties;
-using CalteNor.Src.ElrirenXml;
 
 namespace CalteNor.Src.userControls
 {
     public partial class ucAuthority : UserControl
     {
+        #region Params
+        private MainForm m_MainForm;
+        private bool EditEn = true;
+        bool Writing;
+        bool rcvOK;
+        bool rcvERR;
+        bool cmdNull;
+        AuthorityListEnum cmdList = AuthorityListEnum.cmdEND;
+        // The sequence runs from cmdList up to, not including, cmdListEnd: one tab's marker on a
+        // write, cmdEND on a read.
+        AuthorityListEnum cmdListEnd = AuthorityListEnum.cmdEND;
+        int cmdTimes = 0;
+        bool[] cmdParaChanged;
+        private ComboBox[] cbbUserShortChars;
+        private ComboBox[] cbbUserShortCmds;
+        private CheckBox[] ckbUserCmds;
+        private CheckBox[] ckbSvrCmds;
+        private CheckBox[] ckbUserAlms;
+        private CheckBox[] ckbSmsAlms;
+        private CheckBox[] ckbGprsAlms;
+        #endregion
+        public ucAuthority(MainForm mainForm)
+        {
+            InitializeComponent();
+            initializeControls();
+            initializePicBox();
+            this.m_MainForm = mainForm;
+            this.Dock = DockStyle.Fill;
+            initializeParaChangedFlag();
+        }
+        private void initializeControls()
+        {
+            cbbUserShortChars = FindControls<ComboBox>("cbbKey", 1, 10);
+            cbbUserShortCmds = FindControls<ComboBox>("cbb_user_cmd", 1, 10);
+            ckbUserCmds = FindControls<CheckBox>("ckb_cfg", 0, 64);
+            ckbSvrCmds = FindControls<CheckBox>("ckb_oem", 0, 32);
+            ckbUserAlms = FindControls<CheckBox>("ckb_user_alm", 0, 16);
+            ckbSmsAlms = FindControls<CheckBox>("ckb_sms_alm", 0, 16);
+            ckbGprsAlms = FindControls<CheckBox>("ckb_gprs_alm", 0, 16);
+        }
+        /// <summary>
+        /// The controls named name+first .. name+(first+count-1), in that order.
+        /// </summary>
+        private T[] FindControls<T>(string name, int first, int count) where T : Control
+        {
+            T[] controls = new T[count];
+            for (int i = 0; i < count; i++)
+            {
+                controls[i] = (T)this.Controls.Find(name + (first + i), true)[0];
+            }
+            return controls;
+        }
+        #region CmdWriter
+        /// <summary>
+        /// An empty command sends nothing and counts as an answered step at once, as on the
+        /// Driving page.
+        /// </summary>
+        private void cmdWrite(string cmd)
+        {
+            if (cmd != "")
+            {
+                this.m_MainForm.commWriteLine(cmd);
+                rcvOK = false;
+                rcvERR = false;
+                cmdNull = false;
+            }
+            else
+            {
+                rcvOK = true;
+                cmdNull = true;
+            }
+            timerCmdWait.Enabled = true;//receiving timeout is 0.5s
+        }
+        #endregion
+        #region Control Methods
+        public void ReadAll()
+        {
+            if (!MainForm.bDevConnected)
+            {
+                return;
+            }
+            EditEn = false;
+            SetPtbVisible(false);
+            ClearAllData();
+            clrParaChangedFlag();
+            MainForm.bComPortBusy = true;
+            Writing = false;
+            StartSequence(AuthorityListEnum.cmdMPW, AuthorityListEnum.cmdEND);
+        }
+        public void StopReadWrite()
+        {
+            cmdList = AuthorityListEnum.cmdEND;
+            timerCmdWait.Enabled = false;
+            MainForm.bComPortBusy = false;
+            Writing = false;
+            cmdTimes = 0;
+            EditEn = true;
+        }
+        private void StartSequence(AuthorityListEnum first, AuthorityListEnum end)
+        {
+            cmdList = first;
+            cmdListEnd = end;
+            cmdTimes = 0;
+            WriteCommand(cmdList);
+        }
+        #endregion
+        #region PtbCmds
+        private PictureBox[] ptbCmds;
+        private void initializePicBox()
+        {
+            // Indexed by AuthorityListEnum; the markers cmdEND1 and cmdEND2 have no icon.
+            ptbCmds = new PictureBox[] {
+                ptb_manger_pwd, ptb_oem_pwd, ptb_user_cmd_mask, ptb_svr_cmm_mask, ptb_rfid_link, null,
+                ptb_user_almmask, ptb_sms_almmask, ptb_gprs_almmask, null,
+                ptb_user_short_cmd1, ptb_user_short_cmd2, ptb_user_short_cmd3, ptb_user_short_cmd4, ptb_user_short_cmd5,
+                ptb_user_short_cmd6, ptb_user_short_cmd7, ptb_user_short_cmd8, ptb_user_short_cmd9, ptb_user_short_cmd10 };
+            SetPtbVisible(false);
+        }
+        #endregion
+        #region cmdParaChanged
+        /*cmd changed flags used to write. 
+        true:changed false:unchanged*/
+        private void initializeParaChangedFlag()
+        {
+            cmdParaChanged = new bool[(int)AuthorityListEnum.cmdEND];
+            clrParaChangedFlag();
+        }
+        private void clrParaChangedFlag()
+        {
+            for (int i = 0; i < cmdParaChanged.Length; i++)
+            {
+                cmdParaChanged[i] = false;
+            }
+        }
+        private void clrParaChangedFlag(AuthorityListEnum cmd)
+        {
+            cmdParaChanged[(int)cmd] = false;
+        }
+        private void setParaChangedFlag(AuthorityListEnum cmd)
+        {
+            if ((EditEn) && (MainForm.bDevConnected))
+            {
+                cmdParaChanged[(int)cmd] = true;
+                SetPtb(ptbCmds[(int)cmd], Resources.Edit);
+            }
+        }
+        private bool getParaChangedFlag(AuthorityListEnum cmd)
+        {
+            return cmdParaChanged[(int)cmd];
+        }
+        private bool cmdParaChangedCheck(AuthorityListEnum first, AuthorityListEnum end)
+        {
+            for (AuthorityListEnum cmd = first; cmd < end; cmd++)
+            {
+                if (getParaChangedFlag(cmd))
+                {
+                    return true;
+                }
+            }
+            return false;
+        }
+        #endregion
+        #region PictureBox Control
+        private void SetPtbVisible(bool visible)
+        {
+            foreach (PictureBox ptb in ptbCmds)
+            {
+                if (ptb != null)
+                {
+                    ptb.Visible = visible;
+                }
+            }
+        }
+        private void SetPtb(PictureBox ptb, Image image)
+        {
+            this.Invoke(new MethodInvoker(delegate ()
+            {
+                ptb.Image = image;
+                ptb.Visible = true;
+            }));
+        }
+        #endregion
+
+        public void ClearAllData()
+        {
+            bool tempEn = EditEn;
+            EditEn = false;
+            SetPtbVisible(false);
+            this.Invoke(new MethodInvoker(delegate ()//invoke to refresh in main thread.
+            {
+                cbb_manger_pwd.Text = "";
+                cbb_oem_pass.Text = "";
+                cbb_rfid_mode.SelectedIndex = -1;
+                cbb_rfid_start.Text = "";
+                cbb_rfid_stop.Text = "";
+                cbb_user_interval.Text = "";
+                cbb_user_times.SelectedIndex = -1;
+                cbb_sms_interval.Text = "";
+                cbb_sms_times.SelectedIndex = -1;
+                cbb_gprs_interval.Text = "";
+                cbb_gprs_times.SelectedIndex = -1;
+                foreach (CheckBox[] boxes in new CheckBox[][] { ckbUserCmds, ckbSvrCmds, ckbUserAlms, ckbSmsAlms, ckbGprsAlms,
+                    new CheckBox[] { ckb_user_all, ckb_svr_all, ckb_user_alm_all, ckb_sms_alm_all, ckb_gprs_alm_all,
+                        ckb_user_clear, ckb_sms_clear, ckb_gprs_clear } })
+                {
+                    foreach (CheckBox ckb in boxes)
+                    {
+                        ckb.Checked = false;
+                    }
+                }
+                // A key box without items has no selection, so its handler clears and locks the
+                // command box.
+                foreach (ComboBox cbb in cbbUserShortChars)
+                {
+                    cbb.DataSource = null;
+                }
+            }));
+            EditEn = tempEn;
+        }
+
+        /// <summary>
+        /// Takes one line of the terminal: "$$$tag:value" or "Command error". Returns false for
+        /// text this page does not recognise or a value it rejects.
+        /// </summary>
+        public bool ReceivedUartData(string rcv)
+        {
+            if ((rcv == null) || (rcv.Length == 0))
+            {
+                return true;
+            }
+            if ((rcv.Contains("Command error")))
+            {
+                rcvERR = true;
+                return true;
+            }
+            int start = rcv.IndexOf("$$$");
+            int colon = (start < 0) ? -1 : rcv.IndexOf(':', start);
+            if (colon < 0)
+            {
+                return false;
+            }
+            string tag = rcv.Substring(start + 3, colon - start - 3);
+            string value = rcv.Substring(colon + 1);
+            // A card added or removed answers with its number.
+            if ((tag == "IDA") || (tag == "IDD"))
+            {
+                rcvOK = true;
+                return true;
+            }
+            AuthorityListEnum list;
+            if (!Enum.TryParse("cmd" + tag, out list) || (list >= AuthorityListEnum.cmdEND) || (ptbCmds[(int)list] == null))
+            {
+                return false;
+            }
+            bool set = false;
+            this.Invoke(new MethodInvoker(delegate ()
+            {
+                set = SetValue(list, value);
+            }));
+            // Answered only once the value stands in the controls, so the step cannot end, and
+            // editing be allowed again, before the value is set.
+            rcvOK = true;
+            return set;
+        }
+
+        private bool SetValue(AuthorityListEnum list, string value)
+        {
+            string[] parts = value.Split(':');
+            switch (list)
+            {
+                case AuthorityListEnum.cmdMPW:
+                    if (!MainForm.IsDigits(value))
+                        return false;
+                    cbb_manger_pwd.Text = value;
+                    return true;
+                case AuthorityListEnum.cmdAPW:
+                    if (!MainForm.IsDigits(value))
+                        return false;
+                    cbb_oem_pass.Text = value;
+                    return true;
+                case AuthorityListEnum.cmdUCM:
+                    return SetMask(ckbUserCmds, value);
+                case AuthorityListEnum.cmdMCM:
+                    return SetMask(ckbSvrCmds, value);
+                case AuthorityListEnum.cmdIDL:
+                    if ((parts.Length != 3) || (parts[0].Length != 1) || !MainForm.IsDigits(parts[0]) || (parts[0][0] > '2'))
+                        return false;
+                    cbb_rfid_mode.SelectedIndex = parts[0][0] - '0';
+                    cbb_rfid_start.Text = parts[1];
+                    cbb_rfid_stop.Text = parts[2];
+                    return true;
+                case AuthorityListEnum.cmdUAM:
+                    return SetAlarm(cbb_user_interval, cbb_user_times, ckbUserAlms, ckb_user_clear, parts);
+                case AuthorityListEnum.cmdSAM:
+                    return SetAlarm(cbb_sms_interval, cbb_sms_times, ckbSmsAlms, ckb_sms_clear, parts);
+                case AuthorityListEnum.cmdGAM:
+                    return SetAlarm(cbb_gprs_interval, cbb_gprs_times, ckbGprsAlms, ckb_gprs_clear, parts);
+                default:
+                    // "key:command"; the command may itself hold ':' or ';'. A key box has no
+                    // items until it is opened, so the key becomes its only item.
+                    int n = list - AuthorityListEnum.cmdUSC0;
+                    int colon = value.IndexOf(':');
+                    if (colon < 0)
+                        return false;
+                    cbbUserShortChars[n].DataSource = new string[] { value.Substring(0, colon) };
+                    cbbUserShortChars[n].SelectedIndex = 0;
+                    cbbUserShortCmds[n].Text = value.Substring(colon + 1);
+                    return true;
+            }
+        }
+
+        /// <summary>
+        /// "interval:times:mask", the mask being the group's sixteen alarms then its Auto clear box.
+        /// </summary>
+        private bool SetAlarm(ComboBox interval, ComboBox times, CheckBox[] alms, CheckBox clear, string[] parts)
+        {
+            if ((parts.Length != 3) || (parts[2].Length != alms.Length + 1))
+                return false;
+            interval.Text = parts[0];
+            times.SelectedIndex = times.Items.IndexOf(parts[1]);
+            clear.Checked = (parts[2][alms.Length] == '1');
+            return SetMask(alms, parts[2].Substring(0, alms.Length));
+        }
+
+        private string AlarmText(ComboBox interval, ComboBox times, CheckBox[] alms, CheckBox clear)
+        {
+            return interval.Text + ":" + times.Text + ":" + MaskText(alms) + (clear.Checked ? "1" : "0");
+        }
+
+        /// <summary>
+        /// One character '0' or '1' a box, the first box first.
+        /// </summary>
+        private bool SetMask(CheckBox[] boxes, string bits)
+        {
+            if (bits.Length != boxes.Length)
+                return false;
+            for (int i = 0; i < boxes.Length; i++)
+            {
+                boxes[i].Checked = (bits[i] == '1');
+            }
+            return true;
+        }
+
+        private string MaskText(CheckBox[] boxes)
+        {
+            string bits = "";
+            foreach (CheckBox ckb in boxes)
+            {
+                bits += (ckb.Checked ? "1" : "0");
+            }
+            return bits;
+        }
+
+        private string GetValue(AuthorityListEnum list)
+        {
+            switch (list)
+            {
+                case AuthorityListEnum.cmdMPW:
+                    return cbb_manger_pwd.Text;
+                case AuthorityListEnum.cmdAPW:
+                    return cbb_oem_pass.Text;
+                case AuthorityListEnum.cmdUCM:
+                    return MaskText(ckbUserCmds);
+                case AuthorityListEnum.cmdMCM:
+                    return MaskText(ckbSvrCmds);
+                case AuthorityListEnum.cmdIDL:
+                    return cbb_rfid_mode.SelectedIndex + ":" + cbb_rfid_start.Text + ":" + cbb_rfid_stop.Text;
+                case AuthorityListEnum.cmdUAM:
+                    return AlarmText(cbb_user_interval, cbb_user_times, ckbUserAlms, ckb_user_clear);
+                case AuthorityListEnum.cmdSAM:
+                    return AlarmText(cbb_sms_interval, cbb_sms_times, ckbSmsAlms, ckb_sms_clear);
+                case AuthorityListEnum.cmdGAM:
+                    return AlarmText(cbb_gprs_interval, cbb_gprs_times, ckbGprsAlms, ckb_gprs_clear);
+                default:
+                    int n = list - AuthorityListEnum.cmdUSC0;
+                    return cbbUserShortChars[n].Text + ":" + cbbUserShortCmds[n].Text;
+            }
+        }
+
+        /// <summary>
+        /// Each tab's Write sends only that tab's changed settings.
+        /// </summary>
+        private void WriteGroup(AuthorityListEnum first, AuthorityListEnum end)
+        {
+            if (!MainForm.bDevConnected)
+            {
+                return;
+            }
+            if (!cmdParaChangedCheck(first, end))
+            {
+                AutoClosingMessageBox.Show("Nothing changed!");
+                return;
+            }
+            SetPtbVisible(false);
+            MainForm.bComPortBusy = true;
+            Writing = true;
+            EditEn = false;
+            StartSequence(first, end);
+        }
+
+        private void btn_write_Click(object sender, EventArgs e)
+        {
+            WriteGroup(AuthorityListEnum.cmdMPW, AuthorityListEnum.cmdEND1);
+        }
+
+        private void btn_write1_Click(object sender, EventArgs e)
+        {
+            WriteGroup(AuthorityListEnum.cmdUAM, AuthorityListEnum.cmdEND2);
+        }
+
+        private void btn_write2_Click(object sender, EventArgs e)
+        {
+            WriteGroup(AuthorityListEnum.cmdUSC0, AuthorityListEnum.cmdEND);
+        }
+
+        /// <summary>
+        /// Handles one step of the read or write sequence, as on the Driving page. Outside a
+        /// sequence the only command waited for is a card added or removed, whose answer shows on
+        /// ptb_rfid_op.
+        /// </summary>
+        private void timerCmdWait_Tick(object sender, EventArgs e)
+        {
+            timerCmdWait.Enabled = false;//stop
+            if (cmdList >= AuthorityListEnum.cmdEND)
+            {
+                SetPtb(ptb_rfid_op, rcvOK ? Resources.OK : Resources.Error);
+                Writing = false;
+                rcvOK = false;
+                rcvERR = false;
+                EditEn = true;
+                return;
+            }
+            if (rcvOK)
+            {
+                clrParaChangedFlag(cmdList);
+                if (Writing)
+                {
+                    if (!cmdNull)
+                    {
+                        SetPtb(ptbCmds[(int)cmdList], Resources.OK);
+                    }
+                }
+                else
+                {
+                    OemCommandEnable(cmdList, true);
+                    // A shortcut whose key is null keeps its command box locked.
+                    if (cmdList >= AuthorityListEnum.cmdUSC0)
+                    {
+                        int n = cmdList - AuthorityListEnum.cmdUSC0;
+                        cbbUserShortCmds[n].Enabled = (cbbUserShortChars[n].Text != "null");
+                    }
+                }
+                NextCommand();
+            }
+            else
+            {
+                cmdTimes++;
+                if ((cmdTimes < 3) && (Writing))
+                {
+                    WriteCommand(cmdList);
+                }
+                else
+                {
+                    if (Writing)
+                    {
+                        SetPtb(ptbCmds[(int)cmdList], Resources.Error);
+                    }
+                    else
+                    {
+                        OemCommandEnable(cmdList, false);
+                    }
+                    NextCommand();
+                }
+            }
+        }
+
+        private void NextCommand()
+        {
+            cmdList++;
+            if (cmdList < cmdListEnd)
+            {
+                cmdTimes = 0;
+                WriteCommand(cmdList);
+            }
+            else
+            {
+                CommandWriteFinished();
+            }
+        }
+
+        private void timerCmdCheck_Tick(object sender, EventArgs e)
+        {
+            if (timerCmdWait.Enabled)
+            {
+                if (rcvOK || rcvERR)
+                {
+                    timerCmdWait_Tick(null, null);
+                }
+            }
+        }
+
+        /// <summary>
+        /// A read sends the tag, e.g. "MPW"; a write sends "tag;value", e.g. "IDL;2:30:60". The
+        /// markers, and unchanged settings during a write, send nothing.
+        /// </summary>
+        private void WriteCommand(AuthorityListEnum list)
+        {
+            if (list >= AuthorityListEnum.cmdEND)
+                return;
+            string s = "";
+            if ((ptbCmds[(int)list] != null) && (!Writing || getParaChangedFlag(list)))
+            {
+                s = list.ToString().Substring(3);
+                if (Writing)
+                {
+                    s += ";" + GetValue(list);
+                }
+            }
+            cmdWrite(s);
+        }
+
+        private void CommandWriteFinished()
+        {
+            if (Writing)
+                AutoClosingMessageBox.Show("Write finished!");
+            cmdList = AuthorityListEnum.cmdEND;
+            MainForm.bComPortBusy = false;
+            Writing = false;
+            EditEn = true;
+        }
+
+        /// <summary>
+        /// Sets a group's boxes to its All box's state; the boxes the designer disabled are
+        /// reserved and stay as they are.
+        /// </summary>
+        private void CheckAll(CheckBox[] boxes, bool state)
+        {
+            foreach (CheckBox ckb in boxes)
+            {
+                if (ckb.Enabled)
+                {
+                    ckb.Checked = state;
+                }
+            }
+        }
+
+        private void ckb_user_all_CheckedChanged(object sender, EventArgs e)
+        {
+            CheckAll(ckbUserCmds, ckb_user_all.Checked);
+        }
+
+        private void ckb_svr_all_CheckedChanged(object sender, EventArgs e)
+        {
+            CheckAll(ckbSvrCmds, ckb_svr_all.Checked);
+        }
+
+        private void ckb_user_alm_all_CheckedChanged(object sender, EventArgs e)
+        {
+            CheckAll(ckbUserAlms, ckb_user_alm_all.Checked);
+        }
+
+        private void ckb_sms_alm_all_CheckedChanged(object sender, EventArgs e)
+        {
+            CheckAll(ckbSmsAlms, ckb_sms_alm_all.Checked);
+        }
+
+        private void ckb_gprs_alm_all_CheckedChanged(object sender, EventArgs e)
+        {
+            CheckAll(ckbGprsAlms, ckb_gprs_alm_all.Checked);
+        }
+
         /// <summary>
         /// Designer layout; timerCmdCheck starts enabled, and each checkbox group shares one
         /// handler.
@@ -1509,7 +2079,7 @@ namespace CalteNor.Src.userControls
             this.ckb_user_all.TabIndex = 3;
             this.ckb_user_all.Text = "All";
             this.ckb_user_all.UseVisualStyleBackColor = true;
-            this.ckb_user_all.CheckedChanged += new System.EventHandler(this.ckb_cfg1_CheckedChanged);
+            this.ckb_user_all.CheckedChanged += new System.EventHandler(this.ckb_user_all_CheckedChanged);
             // 
             // ckb_cfg3
             // 
@@ -3608,5 +4178,290 @@ namespace CalteNor.Src.userControls
             this.ResumeLayout(false);
 
         }
+
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private System.Windows.Forms.TabControl tabControl1;
+        private System.Windows.Forms.TabPage tabPage1;
+        private System.Windows.Forms.GroupBox gpb_rfid_op;
+        private System.Windows.Forms.Button btn_rfid_del;
+        private System.Windows.Forms.Button btn_rfid_add;
+        private System.Windows.Forms.TextBox txt_rfid;
+        private System.Windows.Forms.PictureBox ptb_rfid_op;
+        private System.Windows.Forms.Label ID;
+        private System.Windows.Forms.GroupBox gpb_rfid_link;
+        private System.Windows.Forms.PictureBox ptb_rfid_link;
+        private System.Windows.Forms.ComboBox cbb_rfid_stop;
+        private System.Windows.Forms.ComboBox cbb_rfid_start;
+        private System.Windows.Forms.ComboBox cbb_rfid_mode;
+        private System.Windows.Forms.Label label25;
+        private System.Windows.Forms.Label label24;
+        private System.Windows.Forms.Label label23;
+        private System.Windows.Forms.Panel panel10;
+        private System.Windows.Forms.Button btn_write;
+        private System.Windows.Forms.ComboBox cbb_manger_pwd;
+        private System.Windows.Forms.ComboBox cbb_oem_pass;
+        private System.Windows.Forms.PictureBox ptb_manger_pwd;
+        private System.Windows.Forms.Label label22;
+        private System.Windows.Forms.PictureBox ptb_oem_pwd;
+        private System.Windows.Forms.Label label9;
+        private System.Windows.Forms.GroupBox gpb_server_cmd_mask;
+        private System.Windows.Forms.CheckBox ckb_svr_all;
+        private System.Windows.Forms.PictureBox ptb_svr_cmm_mask;
+        private System.Windows.Forms.CheckBox ckb_oem1;
+        private System.Windows.Forms.CheckBox ckb_oem0;
+        private System.Windows.Forms.CheckBox ckb_oem10;
+        private System.Windows.Forms.CheckBox ckb_oem2;
+        private System.Windows.Forms.CheckBox ckb_oem27;
+        private System.Windows.Forms.CheckBox ckb_oem23;
+        private System.Windows.Forms.CheckBox ckb_oem28;
+        private System.Windows.Forms.CheckBox ckb_oem24;
+        private System.Windows.Forms.CheckBox ckb_oem29;
+        private System.Windows.Forms.CheckBox ckb_oem25;
+        private System.Windows.Forms.CheckBox ckb_oem20;
+        private System.Windows.Forms.CheckBox ckb_oem21;
+        private System.Windows.Forms.CheckBox ckb_oem26;
+        private System.Windows.Forms.CheckBox ckb_oem19;
+        private System.Windows.Forms.CheckBox ckb_oem22;
+        private System.Windows.Forms.CheckBox ckb_oem17;
+        private System.Windows.Forms.CheckBox ckb_oem18;
+        private System.Windows.Forms.CheckBox ckb_oem16;
+        private System.Windows.Forms.CheckBox ckb_oem14;
+        private System.Windows.Forms.CheckBox ckb_oem3;
+        private System.Windows.Forms.CheckBox ckb_oem13;
+        private System.Windows.Forms.CheckBox ckb_oem4;
+        private System.Windows.Forms.CheckBox ckb_oem15;
+        private System.Windows.Forms.CheckBox ckb_oem12;
+        private System.Windows.Forms.CheckBox ckb_oem5;
+        private System.Windows.Forms.CheckBox ckb_oem6;
+        private System.Windows.Forms.CheckBox ckb_oem30;
+        private System.Windows.Forms.CheckBox ckb_oem7;
+        private System.Windows.Forms.CheckBox ckb_oem8;
+        private System.Windows.Forms.CheckBox ckb_oem11;
+        private System.Windows.Forms.CheckBox ckb_oem9;
+        private System.Windows.Forms.CheckBox ckb_oem31;
+        private System.Windows.Forms.GroupBox gpb_user_cmd_mask;
+        private System.Windows.Forms.PictureBox ptb_user_cmd_mask;
+        private System.Windows.Forms.CheckBox ckb_cfg1;
+        private System.Windows.Forms.CheckBox ckb_cfg0;
+        private System.Windows.Forms.CheckBox ckb_cfg29;
+        private System.Windows.Forms.CheckBox ckb_cfg30;
+        private System.Windows.Forms.CheckBox ckb_cfg18;
+        private System.Windows.Forms.CheckBox ckb_cfg28;
+        private System.Windows.Forms.CheckBox ckb_cfg2;
+        private System.Windows.Forms.CheckBox ckb_cfg55;
+        private System.Windows.Forms.CheckBox ckb_cfg47;
+        private System.Windows.Forms.CheckBox ckb_cfg39;
+        private System.Windows.Forms.CheckBox ckb_cfg54;
+        private System.Windows.Forms.CheckBox ckb_cfg46;
+        private System.Windows.Forms.CheckBox ckb_cfg38;
+        private System.Windows.Forms.CheckBox ckb_cfg53;
+        private System.Windows.Forms.CheckBox ckb_cfg45;
+        private System.Windows.Forms.CheckBox ckb_cfg37;
+        private System.Windows.Forms.CheckBox ckb_cfg52;
+        private System.Windows.Forms.CheckBox ckb_cfg51;
+        private System.Windows.Forms.CheckBox ckb_cfg44;
+        private System.Windows.Forms.CheckBox ckb_cfg43;
+        private System.Windows.Forms.CheckBox ckb_cfg56;
+        private System.Windows.Forms.CheckBox ckb_cfg48;
+        private System.Windows.Forms.CheckBox ckb_cfg57;
+        private System.Windows.Forms.CheckBox ckb_cfg49;
+        private System.Windows.Forms.CheckBox ckb_cfg40;
+        private System.Windows.Forms.CheckBox ckb_cfg36;
+        private System.Windows.Forms.CheckBox ckb_cfg41;
+        private System.Windows.Forms.CheckBox ckb_cfg50;
+        private System.Windows.Forms.CheckBox ckb_cfg35;
+        private System.Windows.Forms.CheckBox ckb_cfg42;
+        private System.Windows.Forms.CheckBox ckb_cfg33;
+        private System.Windows.Forms.CheckBox ckb_cfg34;
+        private System.Windows.Forms.CheckBox ckb_cfg32;
+        private System.Windows.Forms.CheckBox ckb_cfg26;
+        private System.Windows.Forms.CheckBox ckb_user_all;
+        private System.Windows.Forms.CheckBox ckb_cfg3;
+        private System.Windows.Forms.CheckBox ckb_cfg31;
+        private System.Windows.Forms.CheckBox ckb_cfg15;
+        private System.Windows.Forms.CheckBox ckb_cfg4;
+        private System.Windows.Forms.CheckBox ckb_cfg22;
+        private System.Windows.Forms.CheckBox ckb_cfg14;
+        private System.Windows.Forms.CheckBox ckb_cfg12;
+        private System.Windows.Forms.CheckBox ckb_cfg63;
+        private System.Windows.Forms.CheckBox ckb_cfg5;
+        private System.Windows.Forms.CheckBox ckb_cfg6;
+        private System.Windows.Forms.CheckBox ckb_cfg7;
+        private System.Windows.Forms.CheckBox ckb_cfg25;
+        private System.Windows.Forms.CheckBox ckb_cfg8;
+        private System.Windows.Forms.CheckBox ckb_cfg27;
+        private System.Windows.Forms.CheckBox ckb_cfg24;
+        private System.Windows.Forms.CheckBox ckb_cfg9;
+        private System.Windows.Forms.CheckBox ckb_cfg23;
+        private System.Windows.Forms.CheckBox ckb_cfg10;
+        private System.Windows.Forms.CheckBox ckb_cfg58;
+        private System.Windows.Forms.CheckBox ckb_cfg21;
+        private System.Windows.Forms.CheckBox ckb_cfg11;
+        private System.Windows.Forms.CheckBox ckb_cfg60;
+        private System.Windows.Forms.CheckBox ckb_cfg20;
+        private System.Windows.Forms.CheckBox ckb_cfg13;
+        private System.Windows.Forms.CheckBox ckb_cfg62;
+        private System.Windows.Forms.CheckBox ckb_cfg16;
+        private System.Windows.Forms.CheckBox ckb_cfg61;
+        private System.Windows.Forms.CheckBox ckb_cfg19;
+        private System.Windows.Forms.CheckBox ckb_cfg17;
+        private System.Windows.Forms.CheckBox ckb_cfg59;
+        private System.Windows.Forms.TabPage tabPage2;
+        private System.Windows.Forms.Panel panel1;
+        private System.Windows.Forms.Button btn_write1;
+        private System.Windows.Forms.GroupBox gpb_gprs_alm_mask;
+        private System.Windows.Forms.CheckBox ckb_gprs_alm14;
+        private System.Windows.Forms.CheckBox ckb_gprs_alm5;
+        private System.Windows.Forms.CheckBox ckb_gprs_alm13;
+        private System.Windows.Forms.CheckBox ckb_gprs_alm12;
+        private System.Windows.Forms.CheckBox ckb_gprs_alm6;
+        private System.Windows.Forms.CheckBox ckb_gprs_alm7;
+        private System.Windows.Forms.CheckBox ckb_gprs_alm9;
+        private System.Windows.Forms.CheckBox ckb_gprs_alm8;
+        private System.Windows.Forms.CheckBox ckb_gprs_alm_all;
+        private System.Windows.Forms.PictureBox ptb_gprs_almmask;
+        private System.Windows.Forms.ComboBox cbb_gprs_times;
+        private System.Windows.Forms.ComboBox cbb_gprs_interval;
+        private System.Windows.Forms.CheckBox ckb_gprs_alm11;
+        private System.Windows.Forms.CheckBox ckb_gprs_alm15;
+        private System.Windows.Forms.CheckBox ckb_gprs_alm10;
+        private System.Windows.Forms.CheckBox ckb_gprs_alm4;
+        private System.Windows.Forms.CheckBox ckb_gprs_alm3;
+        private System.Windows.Forms.CheckBox ckb_gprs_alm2;
+        private System.Windows.Forms.CheckBox ckb_gprs_alm1;
+        private System.Windows.Forms.CheckBox ckb_gprs_alm0;
+        private System.Windows.Forms.CheckBox ckb_gprs_clear;
+        private System.Windows.Forms.Label label5;
+        private System.Windows.Forms.Label label6;
+        private System.Windows.Forms.Label label7;
+        private System.Windows.Forms.Label label8;
+        private System.Windows.Forms.GroupBox gpb_sms_alm_mask;
+        private System.Windows.Forms.CheckBox ckb_sms_alm14;
+        private System.Windows.Forms.CheckBox ckb_sms_alm_all;
+        private System.Windows.Forms.CheckBox ckb_sms_alm5;
+        private System.Windows.Forms.PictureBox ptb_sms_almmask;
+        private System.Windows.Forms.CheckBox ckb_sms_alm13;
+        private System.Windows.Forms.ComboBox cbb_sms_times;
+        private System.Windows.Forms.CheckBox ckb_sms_alm12;
+        private System.Windows.Forms.ComboBox cbb_sms_interval;
+        private System.Windows.Forms.CheckBox ckb_sms_alm6;
+        private System.Windows.Forms.CheckBox ckb_sms_alm11;
+        private System.Windows.Forms.CheckBox ckb_sms_alm7;
+        private System.Windows.Forms.CheckBox ckb_sms_alm15;
+        private System.Windows.Forms.CheckBox ckb_sms_alm9;
+        private System.Windows.Forms.CheckBox ckb_sms_alm8;
+        private System.Windows.Forms.CheckBox ckb_sms_alm10;
+        private System.Windows.Forms.CheckBox ckb_sms_alm4;
+        private System.Windows.Forms.CheckBox ckb_sms_alm3;
+        private System.Windows.Forms.CheckBox ckb_sms_alm2;
+        private System.Windows.Forms.CheckBox ckb_sms_alm1;
+        private System.Windows.Forms.CheckBox ckb_sms_alm0;
+        private System.Windows.Forms.CheckBox ckb_sms_clear;
+        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.Label label3;
+        private System.Windows.Forms.Label label4;
+        private System.Windows.Forms.GroupBox gpb_user_alm_mask;
+        private System.Windows.Forms.CheckBox ckb_user_alm_all;
+        private System.Windows.Forms.PictureBox ptb_user_almmask;
+        private System.Windows.Forms.ComboBox cbb_user_times;
+        private System.Windows.Forms.ComboBox cbb_user_interval;
+        private System.Windows.Forms.CheckBox ckb_user_alm11;
+        private System.Windows.Forms.CheckBox ckb_user_alm14;
+        private System.Windows.Forms.CheckBox ckb_user_alm5;
+        private System.Windows.Forms.CheckBox ckb_user_alm13;
+        private System.Windows.Forms.CheckBox ckb_user_alm12;
+        private System.Windows.Forms.CheckBox ckb_user_alm15;
+        private System.Windows.Forms.CheckBox ckb_user_alm10;
+        private System.Windows.Forms.CheckBox ckb_user_alm4;
+        private System.Windows.Forms.CheckBox ckb_user_alm6;
+        private System.Windows.Forms.CheckBox ckb_user_alm7;
+        private System.Windows.Forms.CheckBox ckb_user_alm3;
+        private System.Windows.Forms.CheckBox ckb_user_alm9;
+        private System.Windows.Forms.CheckBox ckb_user_alm2;
+        private System.Windows.Forms.CheckBox ckb_user_alm8;
+        private System.Windows.Forms.CheckBox ckb_user_alm1;
+        private System.Windows.Forms.CheckBox ckb_user_alm0;
+        private System.Windows.Forms.CheckBox ckb_user_clear;
+        private System.Windows.Forms.Label label15;
+        private System.Windows.Forms.Label label133;
+        private System.Windows.Forms.Label label132;
+        private System.Windows.Forms.Label label11;
+        private System.Windows.Forms.TabPage tabPage3;
+        private System.Windows.Forms.Panel panel2;
+        private System.Windows.Forms.Button btn_write2;
+        private System.Windows.Forms.GroupBox groupBox6;
+        private System.Windows.Forms.PictureBox ptb_user_short_cmd10;
+        private System.Windows.Forms.PictureBox ptb_user_short_cmd9;
+        private System.Windows.Forms.PictureBox ptb_user_short_cmd8;
+        private System.Windows.Forms.PictureBox ptb_user_short_cmd7;
+        private System.Windows.Forms.PictureBox ptb_user_short_cmd6;
+        private System.Windows.Forms.PictureBox ptb_user_short_cmd5;
+        private System.Windows.Forms.PictureBox ptb_user_short_cmd4;
+        private System.Windows.Forms.PictureBox ptb_user_short_cmd3;
+        private System.Windows.Forms.PictureBox ptb_user_short_cmd2;
+        private System.Windows.Forms.PictureBox ptb_user_short_cmd1;
+        private System.Windows.Forms.Label label12;
+        private System.Windows.Forms.Label label180;
+        private System.Windows.Forms.Label label146;
+        private System.Windows.Forms.ComboBox cbb_user_cmd10;
+        private System.Windows.Forms.ComboBox cbbKey1;
+        private System.Windows.Forms.ComboBox cbbKey10;
+        private System.Windows.Forms.Label label147;
+        private System.Windows.Forms.Label label181;
+        private System.Windows.Forms.ComboBox cbb_user_cmd1;
+        private System.Windows.Forms.Label label184;
+        private System.Windows.Forms.Label label10;
+        private System.Windows.Forms.ComboBox cbb_user_cmd9;
+        private System.Windows.Forms.Label label13;
+        private System.Windows.Forms.ComboBox cbbKey9;
+        private System.Windows.Forms.Label label14;
+        private System.Windows.Forms.Label label185;
+        private System.Windows.Forms.Label label16;
+        private System.Windows.Forms.Label label164;
+        private System.Windows.Forms.Label label17;
+        private System.Windows.Forms.ComboBox cbb_user_cmd8;
+        private System.Windows.Forms.Label label18;
+        private System.Windows.Forms.ComboBox cbbKey8;
+        private System.Windows.Forms.Label label19;
+        private System.Windows.Forms.Label label165;
+        private System.Windows.Forms.Label label20;
+        private System.Windows.Forms.Label label168;
+        private System.Windows.Forms.Label label21;
+        private System.Windows.Forms.ComboBox cbb_user_cmd7;
+        private System.Windows.Forms.Label label153;
+        private System.Windows.Forms.ComboBox cbbKey7;
+        private System.Windows.Forms.ComboBox cbbKey2;
+        private System.Windows.Forms.Label label169;
+        private System.Windows.Forms.ComboBox cbb_user_cmd2;
+        private System.Windows.Forms.Label label172;
+        private System.Windows.Forms.Label label152;
+        private System.Windows.Forms.ComboBox cbb_user_cmd6;
+        private System.Windows.Forms.Label label161;
+        private System.Windows.Forms.ComboBox cbbKey6;
+        private System.Windows.Forms.ComboBox cbbKey3;
+        private System.Windows.Forms.Label label173;
+        private System.Windows.Forms.ComboBox cbb_user_cmd3;
+        private System.Windows.Forms.Label label176;
+        private System.Windows.Forms.Label label160;
+        private System.Windows.Forms.ComboBox cbb_user_cmd5;
+        private System.Windows.Forms.Label label157;
+        private System.Windows.Forms.ComboBox cbbKey5;
+        private System.Windows.Forms.ComboBox cbbKey4;
+        private System.Windows.Forms.Label label177;
+        private System.Windows.Forms.ComboBox cbb_user_cmd4;
+        private System.Windows.Forms.Label label156;
+        private System.Windows.Forms.Timer timerCmdWait;
+        private System.Windows.Forms.Timer timerCmdCheck;
     }
 }

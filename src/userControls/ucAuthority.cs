@@ -69,10 +69,12 @@ namespace CalteNor.Src.userControls
         {
             if (cmd != "")
             {
-                this.m_MainForm.commWriteLine(cmd);
+                // The flags are cleared before sending: the answer can arrive before the next
+                // statement runs.
                 rcvOK = false;
                 rcvERR = false;
                 cmdNull = false;
+                this.m_MainForm.commWriteLine(cmd);
             }
             else
             {

@@ -92,7 +92,6 @@ namespace CalteNor.Src.userControls
                 return;
             }
             EditEn = false;
-            SetPtbVisible(false);
             ClearAllData();
             clrParaChangedFlag();
             MainForm.bComPortBusy = true;

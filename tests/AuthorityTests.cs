@@ -181,6 +181,10 @@ namespace CalteNor.Tests
             using (Rig rig = new Rig("USC0=A:GOS USC2=C:IML"))
             {
                 ShowTab(rig, 2);
+                Assert.Equal("A", OpenKeyBox(rig, 1).Text);
+                Assert.Equal("GOS", rig.Find<ComboBox>("cbb_user_cmd1").Text);
+                Assert.Null(rig.Icon("ptb_user_short_cmd1"));
+
                 string[] offered = (string[])OpenKeyBox(rig, 2).DataSource;
                 Assert.Contains("null", offered);
                 Assert.Contains("B", offered);

@@ -131,8 +131,17 @@ namespace CalteNor.Src.userControls
             string[] keys = key.Split(new char[] { ';' });
 
             // Assigning DataSource replaces the box's items, so any change to the set of letters
-            // must be made in the string above.
+            // must be made in the string above. It also selects the first item, "null", which
+            // clears the command, so the box's letter and command are put back unflagged.
+            int n = Array.IndexOf(cbbUserShortChars, cbbKey);
+            string letter = cbbKey.Text;
+            string cmd = cbbUserShortCmds[n].Text;
+            bool tempEn = EditEn;
+            EditEn = false;
             cbbKey.DataSource = keys;
+            cbbKey.SelectedItem = letter;
+            cbbUserShortCmds[n].Text = cmd;
+            EditEn = tempEn;
         }
 
         private void cbbKey1_MouseDown(object sender, MouseEventArgs e)

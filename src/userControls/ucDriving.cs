@@ -67,6 +67,11 @@ namespace CalteNor.Src.userControls
             SetPtbVisible(false);
             ClearAllData();
             clrParaChangedFlag();
+            // Every field is read again, so one whose last read failed is not skipped.
+            for (DrivingListEnum cmd = DrivingListEnum.cmdDBS0; cmd < DrivingListEnum.cmdEND; cmd++)
+            {
+                DrivingCommandEnable(cmd, true);
+            }
             cmdList = DrivingListEnum.cmdDBS0;
             // Keeps the port reserved for this page until CommandWriteFinished or StopReadWrite
             // releases it.
@@ -474,7 +479,7 @@ namespace CalteNor.Src.userControls
                 else
                 {
                     // A successful read enables the field. A failed read disables it (see below),
-                    // and WriteCommand then sends nothing for a disabled field.
+                    // and a write then sends nothing for it until a later read succeeds.
                     DrivingCommandEnable(cmdList,true);
                 }
                 cmdList++;

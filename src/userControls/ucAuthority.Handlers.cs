@@ -11,7 +11,7 @@ namespace CalteNor.Src.userControls
         /// change on the thread that owns the control, so this may be called from another thread.
         /// Codes not listed here change nothing.
         /// </summary>
-        private void OemCommandEnable(AuthorityListEnum list, Boolean en)
+        private void AuthorityCommandEnable(AuthorityListEnum list, Boolean en)
         {
             switch (list)
             {

@@ -453,7 +453,7 @@ namespace CalteNor.Src.userControls
                 }
                 else
                 {
-                    OemCommandEnable(cmdList, true);
+                    AuthorityCommandEnable(cmdList, true);
                     // A shortcut whose key is null keeps its command box locked.
                     if (cmdList >= AuthorityListEnum.cmdUSC0)
                     {
@@ -478,7 +478,7 @@ namespace CalteNor.Src.userControls
                     }
                     else
                     {
-                        OemCommandEnable(cmdList, false);
+                        AuthorityCommandEnable(cmdList, false);
                     }
                     NextCommand();
                 }

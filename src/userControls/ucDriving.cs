@@ -99,7 +99,7 @@ namespace CalteNor.Src.userControls
             int i = 0;
             // The order must match DrivingListEnum, because status icons are looked up by
             // (int)cmd.
-            ptbCmds = new PictureBox[8];//0~7
+            ptbCmds = new PictureBox[(int)DrivingListEnum.cmdEND];
             ptbCmds[i++] = ptb_acceleration;
             ptbCmds[i++] = ptb_braking;
             ptbCmds[i++] = ptb_turning;

@@ -263,7 +263,7 @@ namespace CalteNor.Src.userControls
                 }
                 this.cbb_acceleration.Invoke(new MethodInvoker(delegate ()
                 {
-                    this.cbb_acceleration.SelectedIndex = (int)value;
+                    this.cbb_acceleration.SelectedIndex = value;
                 }));
                 return true;
             }
@@ -285,7 +285,7 @@ namespace CalteNor.Src.userControls
                 }
                 this.cbb_braking.Invoke(new MethodInvoker(delegate ()
                 {
-                    this.cbb_braking.SelectedIndex = (int)value;
+                    this.cbb_braking.SelectedIndex = value;
                 }));
                 return true;
             }
@@ -307,7 +307,7 @@ namespace CalteNor.Src.userControls
                 }
                 this.cbb_turning.Invoke(new MethodInvoker(delegate ()
                 {
-                    this.cbb_turning.SelectedIndex = (int)value;
+                    this.cbb_turning.SelectedIndex = value;
                 }));
                 return true;
             }
@@ -329,7 +329,7 @@ namespace CalteNor.Src.userControls
                 }
                 this.cbb_worm.Invoke(new MethodInvoker(delegate ()
                 {
-                    this.cbb_worm.SelectedIndex = (int)value;
+                    this.cbb_worm.SelectedIndex = value;
                 }));
                 return true;
             }
@@ -351,7 +351,7 @@ namespace CalteNor.Src.userControls
                 }
                 this.cbb_idle.Invoke(new MethodInvoker(delegate ()
                 {
-                    this.cbb_idle.SelectedIndex = (int)value;
+                    this.cbb_idle.SelectedIndex = value;
                 }));
                 return true;
             }
@@ -373,7 +373,7 @@ namespace CalteNor.Src.userControls
                 }
                 this.cbb_fatigue.Invoke(new MethodInvoker(delegate ()
                 {
-                    this.cbb_fatigue.SelectedIndex = (int)value;
+                    this.cbb_fatigue.SelectedIndex = value;
                 }));
                 return true;
             }
@@ -395,7 +395,7 @@ namespace CalteNor.Src.userControls
                 }
                 this.cbb_rough.Invoke(new MethodInvoker(delegate ()
                 {
-                    this.cbb_rough.SelectedIndex = (int)value;
+                    this.cbb_rough.SelectedIndex = value;
                 }));
                 return true;
             }
@@ -417,7 +417,7 @@ namespace CalteNor.Src.userControls
                 }
                 this.cbb_rpm.Invoke(new MethodInvoker(delegate ()
                 {
-                    this.cbb_rpm.SelectedIndex = (int)value;
+                    this.cbb_rpm.SelectedIndex = value;
                 }));
                 return true;
             }
